@@ -1,11 +1,7 @@
 using System;
 using UnityEngine;
-using UnityEngine.Rendering;
 using UnityEngine.UI;
 using UnityEngine.Scripting;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
-using UnityEngine.Playables;
 
 namespace Unity.VisualScripting.Generated.Aot
 {

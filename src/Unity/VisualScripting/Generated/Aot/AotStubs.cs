@@ -7,7 +7,6 @@
 
 using System;
 using Unity.VisualScripting;
-using UnityEngine.Events;
 using UnityEngine.Scripting;
 using UnityEngine;
 using UnityEngine.UI;
@@ -15,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot    {
         /// <summary>AOT预编译支持类，包含防止代码剥离的存根方法</summary>
         
         [UnityEngine.Scripting.Preserve]
-        public class AotStubs
+        public partial class AotStubs
         {
 
             

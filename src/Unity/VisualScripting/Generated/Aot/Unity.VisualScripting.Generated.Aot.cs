@@ -2,10 +2,7 @@ using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using Unity.VisualScripting;
 using UnityEngine;
-using UnityEngine.Assertions;
-using UnityEngine.EventSystems;
 using UnityEngine.Scripting;
-using UnityEngine.U2D;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
 
@@ -27,7 +24,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// it would then fail only in ahead-of-time builds.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The method name carries the derived type, but the operators are declared on Object, so
