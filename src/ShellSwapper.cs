@@ -221,8 +221,8 @@ public class ShellSwapper : MonoBehaviour
         robotAudio.PlayOneShot(clip);
     }
 
-    void Restart(){
-        
+    public void Restart(){
+        SceneManager.LoadScene(SceneManager.GetActiveScene().buildIndex);
     }
 
     public void Exit(){
