@@ -74,10 +74,14 @@ namespace UnityEngine
                 var along = 0.0;
                 if (centerDistance > radius * radius)
                 {
-                    var ahead = length == 0 ? 0 : (toX * direction.x + toY * direction.y) / length;
+                    if (length == 0)
+                    {
+                        continue;
+                    }
+                    var ahead = (toX * direction.x + toY * direction.y) / length;
                     var miss = centerDistance - ahead * ahead;
                     along = ahead - Math.Sqrt(radius * radius - miss);
-                    if (length == 0 || ahead <= 0 || miss > radius * radius || along > distance)
+                    if (ahead <= 0 || miss > radius * radius || along > distance)
                     {
                         continue;
                     }
