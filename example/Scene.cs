@@ -14,7 +14,7 @@ public static class Scene
         camera.transform.position = new Vector3(0, 0, -10);
         var ease = AnimationCurve.EaseInOut(0, 0, 1, 1);
 
-        var ball = new GameObject("Ball") { layer = 2 };
+        var ball = new GameObject("Ball");
         ball.transform.position = new Vector3(-4.5f, -4, 0);
         ball.AddComponent<CircleCollider2D>().radius = 0.3f;
         var grab = ball.AddComponent<GrabWithMouse>();

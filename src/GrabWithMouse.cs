@@ -19,9 +19,10 @@ public class GrabWithMouse : MonoBehaviour
     void Update()
     {
         if(Input.GetMouseButtonDown(0)){
-            // A zero direction makes this a point query: it returns the collider under the cursor.
-            RaycastHit2D hitRay = Physics2D.Raycast(cam.ScreenToWorldPoint(Input.mousePosition), Vector2.zero, mask);
-            if(hitRay.collider != null){
+            // A zero direction makes this a point query: it returns the collider under the cursor
+            // on the mask's layers.
+            RaycastHit2D hitRay = Physics2D.Raycast(cam.ScreenToWorldPoint(Input.mousePosition), Vector2.zero, Mathf.Infinity, mask);
+            if(hitRay.collider != null && !ShellSwapper.Instance.playEnded){
                 // The first click on a shell places the ball and makes that shell the one the
                 // robot tracks.
                 if(!ShellSwapper.Instance.ballPlaced){  //Lets user place ball
@@ -36,6 +37,11 @@ public class GrabWithMouse : MonoBehaviour
                     }
                 }
             }            
+        }
+
+        // Once play has ended, by a loss or the robot's verdict, the ball is no longer held.
+        if(ShellSwapper.Instance.playEnded){
+            holdingBall = false;
         }
 
         // Releasing the button while still holding means the ball never reached a shell, so the

@@ -26,6 +26,7 @@ public class ShellSwapper : MonoBehaviour
     Vector3 baseGazeScale;
     public Vector3 targetScale;
     public bool ballPlaced;
+    public bool playEnded;
     public float countDown;
     public float maxCountdown = 2;
     public GameObject gazeSprite;
@@ -181,6 +182,7 @@ public class ShellSwapper : MonoBehaviour
     /// </summary>
     void EndPlay(){
         ballPlaced = false;
+        playEnded = true;
         if(targetShell == secretTarget || secretTarget == null){
             // The ball is expected as the shell's first child. Unparenting leaves it in view while
             // the shell lifts 2 units.
@@ -210,6 +212,7 @@ public class ShellSwapper : MonoBehaviour
     public void EndPlay(bool autoLose){ //When you grab a ball while looking, Autolose cases makes you lose instantly.
         // With autoLose false this only stops play, with no result shown.
         ballPlaced = false;
+        playEnded = true;
         if(autoLose){
             Tween.LocalScale(botLook, new Vector3(0,1.6f,1.6f), 0.5f, 0, Tween.EaseInStrong, Tween.LoopType.None, null, null, true);
             loseText.SetActive(true);

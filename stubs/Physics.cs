@@ -59,14 +59,14 @@ namespace UnityEngine
         static List<CircleCollider2D> Colliders() =>
             Host.objects.Where(o => o.activeInHierarchy).SelectMany(o => o.components.OfType<CircleCollider2D>()).ToList();
 
-        // The nearest collider that the ray from origin meets within distance, on any layer but Ignore
-        // Raycast; a zero direction asks for the collider that holds the origin.
-        public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction, float distance)
+        // The nearest collider that the ray from origin meets within distance, on the mask's layers (by
+        // default every layer but Ignore Raycast); a zero direction asks for the collider that holds the origin.
+        public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction, float distance, int layerMask = ~(1 << IgnoreRaycastLayer))
         {
             var hit = new RaycastHit2D();
             var nearest = double.PositiveInfinity;
             var length = Math.Sqrt(direction.x * direction.x + direction.y * direction.y);
-            foreach (var collider in Colliders().Where(c => c.gameObject.layer != IgnoreRaycastLayer))
+            foreach (var collider in Colliders().Where(c => (layerMask & (1 << c.gameObject.layer)) != 0))
             {
                 var center = collider.center;
                 double toX = center.x - origin.x, toY = center.y - origin.y, radius = collider.worldRadius;

@@ -199,6 +199,17 @@ public class GameTests
         Assert.Null(Scene.Ball.parent);
         Assert.True(Game.shellThree.position == new Vector3(3, 0, 0));
         Assert.False(Game.ballPlaced);
+
+        // The round is over: a click on a shell hides the ball no more.
+        Commands.Run("click" + Left);
+        Assert.False(Game.ballPlaced);
+        Assert.Null(Scene.Ball.parent);
+
+        // The ball still held when the robot guesses is let go, and its release loses nothing more.
+        output = Play("click" + Left, "wait 0.3", "down" + Left, "move" + Right, "up", "wait 3.5", "down" + Right, "move 800 100", "wait 2");
+        Assert.Contains("YOU WIN!!!", output);
+        Assert.DoesNotContain("sound lose", Commands.Run("move 700 100") + Commands.Run("up"));
+        Assert.True(Game.winText.activeSelf && !Game.loseText.activeSelf);
     }
 
     [Fact]
