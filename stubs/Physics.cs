@@ -53,15 +53,14 @@ namespace UnityEngine
 
     public static class Physics2D
     {
-        const int IgnoreRaycastLayer = 2;
         static List<(CircleCollider2D, CircleCollider2D)> touching = new List<(CircleCollider2D, CircleCollider2D)>();
 
         static List<CircleCollider2D> Colliders() =>
             Host.objects.Where(o => o.activeInHierarchy).SelectMany(o => o.components.OfType<CircleCollider2D>()).ToList();
 
-        // The nearest collider that the ray from origin meets within distance, on the mask's layers (by
-        // default every layer but Ignore Raycast); a zero direction asks for the collider that holds the origin.
-        public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction, float distance, int layerMask = ~(1 << IgnoreRaycastLayer))
+        // The nearest collider that the ray from origin meets within distance, on the mask's layers; a zero
+        // direction asks for the collider that holds the origin.
+        public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction, float distance, int layerMask)
         {
             var hit = new RaycastHit2D();
             var nearest = double.PositiveInfinity;
