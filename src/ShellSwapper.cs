@@ -187,9 +187,8 @@ public class ShellSwapper : MonoBehaviour
             // The ball is expected as the shell's first child. Unparenting leaves it in view while
             // the shell lifts 2 units.
             targetShell.GetChild(0).parent = null;
-            Vector3 endTransform;
-            endTransform = new Vector3(targetShell.position.x, targetShell.position.y + 2f, 0);
-            Tween.Position(targetShell, targetShell.position, endTransform, reposSpeed, 0, curve, Tween.LoopType.None, null, null, true);
+            Vector3 endPosition = new Vector3(targetShell.position.x, targetShell.position.y + 2f, 0);
+            Tween.Position(targetShell, targetShell.position, endPosition, reposSpeed, 0, curve, Tween.LoopType.None, null, null, true);
             // A zero X scale collapses the gaze sprite.
             Tween.LocalScale(botLook, new Vector3(0,1.6f,1.6f), 0.5f, 0, Tween.EaseInStrong, Tween.LoopType.None, null, null, true);
             loseText.SetActive(true);
@@ -199,9 +198,8 @@ public class ShellSwapper : MonoBehaviour
         else {
             print("YOU WIN!!!");
             secretTarget.GetChild(0).parent = null;
-            Vector3 endTransformWin;
-            endTransformWin = new Vector3(secretTarget.position.x, secretTarget.position.y + 2f, 0);
-            Tween.Position(secretTarget, secretTarget.position, endTransformWin, reposSpeed, 0, curve, Tween.LoopType.None, null, null, true);
+            Vector3 endPositionWin = new Vector3(secretTarget.position.x, secretTarget.position.y + 2f, 0);
+            Tween.Position(secretTarget, secretTarget.position, endPositionWin, reposSpeed, 0, curve, Tween.LoopType.None, null, null, true);
             Tween.LocalScale(botLook, new Vector3(0,1.6f,1.6f), 0.5f, 0, Tween.EaseInStrong, Tween.LoopType.None, null, null, true);
             winText.SetActive(true);
             audio.PlayOneShot(winSound);
